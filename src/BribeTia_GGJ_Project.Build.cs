@@ -10,6 +10,6 @@ public class BribeTia_GGJ_Project : ModuleRules
 	
 		PrivateDependencyModuleNames.AddRange(new string[] { "Core" });
 
-		PrivateDependencyModuleNames.AddRange(new string[] { "Core" });
+		PrivateDependencyModuleNames.AddRange(new string[] { "CoreUObject", "Engine" });
 	}
 }

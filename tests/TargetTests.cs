@@ -16,6 +16,6 @@ public class TargetTests
 		Assert.Equal(EngineIncludeOrderVersion.Unreal5_5, Target.IncludeOrderVersion);
 		ModuleRules Module = Program.CreateModule(Assert.Single(Target.ExtraModuleNames), Target);
 		Assert.Equal(PCHUsageMode.UseExplicitOrSharedPCHs, Module.PCHUsage);
-		Assert.Contains("Core", Module.PrivateDependencyModuleNames);
+		Assert.Equal(new[] { "Core", "CoreUObject", "Engine" }, Module.PrivateDependencyModuleNames);
 	}
 }
